@@ -12,6 +12,17 @@ namespace ABARCODELib
 
 
     /// <summary>
+    /// The coclass interface: users write new ActiveBC(), and CoClass makes that create
+    /// ActiveBCClass.
+    /// </summary>
+    [ComImport]
+    [Guid("C26D9CA7-6747-11D5-AD4B-C01857C10000")]
+    [CoClass(typeof(ActiveBCClass))]
+    public interface ActiveBC : IActiveBC, _IActiveBCEvents_Event
+    {
+    }
+
+    /// <summary>
     /// A ComImport class has no managed body: every member forwards to the registered COM object,
     /// whose class ID is this Guid, so the control must be registered on the machine before the
     /// class can be created.
@@ -186,6 +197,28 @@ namespace ABARCODELib
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetTempLicense([In] [MarshalAs(UnmanagedType.BStr)] string license);
+
+        public virtual extern event _IActiveBCEvents_LButtonDownEventHandler LButtonDown;
+
+        public virtual extern event _IActiveBCEvents_LButtonUpEventHandler LButtonUp;
+
+        public virtual extern event _IActiveBCEvents_AfterDrawEventHandler AfterDraw;
+
+        public virtual extern event _IActiveBCEvents_ChangeSizeEventHandler ChangeSize;
+
+        public virtual extern event _IActiveBCEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _IActiveBCEvents_LButtonDblClkEventHandler LButtonDblClk;
+
+        public virtual extern event _IActiveBCEvents_RButtonDblClkEventHandler RButtonDblClk;
+
+        public virtual extern event _IActiveBCEvents_RButtonDownEventHandler RButtonDown;
+
+        public virtual extern event _IActiveBCEvents_RButtonUpEventHandler RButtonUp;
+
+        public virtual extern event _IActiveBCEvents_ClickEventHandler Click;
+
+        public virtual extern event _IActiveBCEvents_DblClickEventHandler DblClick;
     }
 
     [Guid("DAFF5E60-80E6-11D5-A9A5-000244068F31")]
@@ -472,6 +505,37 @@ namespace ABARCODELib
 
     [ComVisible(false)]
     public delegate void _IActiveBCEvents_RButtonUpEventHandler(int nFlags, int x, int y);
+
+    /// <summary>
+    /// The .NET events of _IActiveBCEvents. On a COM object's first add, the runtime creates the
+    /// provider named here, with the object as its connection point container.
+    /// </summary>
+    [ComEventInterface(typeof(_IActiveBCEvents), typeof(_IActiveBCEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IActiveBCEvents_Event
+    {
+        event _IActiveBCEvents_LButtonDownEventHandler LButtonDown;
+
+        event _IActiveBCEvents_LButtonUpEventHandler LButtonUp;
+
+        event _IActiveBCEvents_AfterDrawEventHandler AfterDraw;
+
+        event _IActiveBCEvents_ChangeSizeEventHandler ChangeSize;
+
+        event _IActiveBCEvents_MouseMoveEventHandler MouseMove;
+
+        event _IActiveBCEvents_LButtonDblClkEventHandler LButtonDblClk;
+
+        event _IActiveBCEvents_RButtonDblClkEventHandler RButtonDblClk;
+
+        event _IActiveBCEvents_RButtonDownEventHandler RButtonDown;
+
+        event _IActiveBCEvents_RButtonUpEventHandler RButtonUp;
+
+        event _IActiveBCEvents_ClickEventHandler Click;
+
+        event _IActiveBCEvents_DblClickEventHandler DblClick;
+    }
 
     /// <summary>
     /// ComConversionLoss marks that some type information was lost when the type library was
