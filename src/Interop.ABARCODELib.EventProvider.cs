@@ -5,7 +5,7 @@ namespace ABARCODELib {
     
     /// <summary>
     /// _IActiveBCEvents_EventProvider: the events of _IActiveBCEvents_Event, each handed on to the
-    /// add_X and remove_X methods of the other part, and the cleanup that Dispose runs.
+    /// add_X and remove_X methods of the other part, and the cleanup that Dispose and the finaliser run.
     /// </summary>
     internal sealed partial class _IActiveBCEvents_EventProvider {
         
@@ -108,11 +108,15 @@ namespace ABARCODELib {
             }
         }
         
+        ~_IActiveBCEvents_EventProvider() {
+            this.Cleanup();
+        }
+        
         /// <summary>
         /// Unadvises every sink still advised and releases the connection point, if there is one.
         /// Like any finaliser's cleanup it lets no exception out.
         /// </summary>
-        public void Finalize() {
+        private void Cleanup() {
             lock(this) {
                 try {
                     if ((this.m_ConnectionPoint != null)) {

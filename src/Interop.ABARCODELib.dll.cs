@@ -714,7 +714,7 @@ namespace ABARCODELib {
         /// </summary>
         public void Dispose() {
             // Runs the finalisation cleanup directly while the object is still reachable.
-            this.Finalize();
+            this.Cleanup();
             // Stops the garbage collector from running that same cleanup a second time.
             System.GC.SuppressFinalize(this);
         }

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using ABARCODELib;
 using ABARCODELib.Stubs;
 using Xunit;
@@ -126,6 +129,28 @@ public class EventTests
         RaiseEach(bc);
 
         Assert.Equal(OneOfEach, a.Log);
+    }
+
+    /// <summary>Plays the runtime: a provider for the control with one Click handler, then dropped undisposed.</summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static void AddClickThroughADroppedProvider(ActiveBCControl control, Handlers a)
+    {
+        Type type = typeof(_IActiveBCEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+        ((_IActiveBCEvents_Event)Activator.CreateInstance(type, control)).Click += () => a.Log.Add("Click");
+    }
+
+    [Fact]
+    public void AProviderCollectedUndisposedUnadvisesItsSinks()
+    {
+        ActiveBCControl control = new ActiveBCControl();
+        Handlers a = new Handlers();
+        AddClickThroughADroppedProvider(control, a);
+
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        control.UserInput("Click");
+
+        Assert.Empty(a.Log);
     }
 
     [Fact]
