@@ -180,12 +180,12 @@ namespace ABARCODELib {
             // This selects which outgoing interface's connection point is requested. The sinks
             // implement _IActiveBCEvents, so the connection point found must accept that
             // interface.
-            System.Guid g = new System.Guid(new byte[] { 169, 156, 109, 194, 71, 103, 213, 17, 173, 75, 192, 24, 87, 193, 0, 0 });
+            System.Guid g = typeof(_IActiveBCEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
             // The list is created only after the lookup succeeds, so a failed lookup never leaves
             // a list with no connection point.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
         }
         
         /// <summary>
