@@ -40,7 +40,7 @@ namespace ABARCODELib {
         
         /// <summary>
         /// The connection point returns this value from Advise, and the same value must go to
-        /// Unadvise to detach this sink. It stays 0 until Advise returns.
+        /// Unadvise to detach this sink. It stays 0 until Advise sets it.
         /// </summary>
         public int m_dwCookie;
         
@@ -205,11 +205,9 @@ namespace ABARCODELib {
                 // duplicate. Adding the same delegate twice therefore calls it twice per event and
                 // needs two removes.
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
                 // If Advise throws, the exception propagates and the sink is never added to the
                 // list, so no entry exists that would need Unadvise.
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 // The delegate is assigned after Advise, and a null NewDelegate is stored as
                 // given. Such a sink forwards nothing, and no remove call can ever match it.
                 oSink.m_LButtonDownDelegate = NewDelegate;
@@ -268,9 +266,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_LButtonUpDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
@@ -313,9 +309,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_AfterDrawDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
@@ -357,9 +351,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ChangeSizeDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
@@ -402,9 +394,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_MouseMoveDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
@@ -446,9 +436,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_LButtonDblClkDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
@@ -490,9 +478,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_RButtonDblClkDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
@@ -534,9 +520,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_RButtonDownDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
@@ -578,9 +562,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_RButtonUpDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
@@ -622,9 +604,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ClickDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
@@ -666,9 +646,7 @@ namespace ABARCODELib {
                     this.Init();
                 }
                 _IActiveBCEvents_SinkHelper oSink = new _IActiveBCEvents_SinkHelper();
-                int dwTemp = 0;
-                this.m_ConnectionPoint.Advise(oSink, out dwTemp);
-                oSink.m_dwCookie = dwTemp;
+                this.m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_DblClickDelegate = NewDelegate;
                 this.m_aEventSinkHelpers.Add(oSink);
             }
