@@ -170,14 +170,14 @@ namespace ABARCODELib
         public virtual extern void GetBarcodesNames(int num, [MarshalAs(UnmanagedType.BStr)] ref string name);
 
         /// <summary>
-        /// The parameter name comes from the IDL compiler and is kept as it is. Only a single int
-        /// is marshalled by ref, so a full LOGFONT structure does not cross this boundary intact.
+        /// Only a single int is marshalled by ref, so a full LOGFONT structure does not cross this
+        /// boundary intact.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void GetLogFont(ref int __MIDL___ICustomActiveBC0000);
+        public virtual extern void GetLogFont(ref int logFont);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void SetLogFont(ref int __MIDL___ICustomActiveBC0001);
+        public virtual extern void SetLogFont(ref int logFont);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Resize();
@@ -558,10 +558,10 @@ namespace ABARCODELib
         void GetBarcodesNames(int num, [MarshalAs(UnmanagedType.BStr)] ref string name);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void GetLogFont(ref int __MIDL___ICustomActiveBC0000);
+        void GetLogFont(ref int logFont);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void SetLogFont(ref int __MIDL___ICustomActiveBC0001);
+        void SetLogFont(ref int logFont);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Resize();

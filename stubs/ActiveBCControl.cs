@@ -198,9 +198,9 @@ namespace ABARCODELib.Stubs
 
         public void RefreshFont() { }
 
-        public void GetLogFont(ref int __MIDL___ICustomActiveBC0000) { }
+        public void GetLogFont(ref int logFont) { }
 
-        public void SetLogFont(ref int __MIDL___ICustomActiveBC0001) { }
+        public void SetLogFont(ref int logFont) { }
 
         public void InitSampleBar() { }
 
