@@ -5,7 +5,8 @@ namespace ABARCODELib {
     
     /// <summary>
     /// _IActiveBCEvents_EventProvider: the events of _IActiveBCEvents_Event, each handed on to the
-    /// add_X and remove_X methods of the other part, and the cleanup that Dispose and the finaliser run.
+    /// add_X and remove_X methods of the other part, and the cleanup that Dispose and the
+    /// finaliser run.
     /// </summary>
     internal sealed partial class _IActiveBCEvents_EventProvider {
         
